@@ -9,12 +9,12 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Net.Sockets;
-using DravanoDataAccess;
+using InsproDataAccess;
 using System.Web.Services;
 using System.Data.Sql;
 using System.Net.Mail;
 using System.Web.Configuration;
-using DravanoDataAccess;
+using InsproDataAccess;
 
 public partial class CRSettings : System.Web.UI.Page
 {
@@ -335,7 +335,7 @@ public partial class CRSettings : System.Web.UI.Page
     /// The overlay starts hidden and is shown on demand. It covers the page at z-index 1000 with a
     /// translucent backdrop.
     /// </summary>
-    private HtmlGenericControl BuildControl_pop_hdrsettings()
+    protected HtmlGenericControl BuildControl_pop_hdrsettings()
     {
         HtmlGenericControl popup = new HtmlGenericControl("div");
         pop_hdrsettings = popup;
@@ -349,6 +349,41 @@ public partial class CRSettings : System.Web.UI.Page
         popup.Controls.Add(BuildControl_div_hdrsettings());
         popup.Controls.Add(new LiteralControl("</div>"));
         return popup;
+    }
+
+    /// <summary>
+    /// Close image button, 30 pixels square on screen. The inline style sets the size to 30
+    /// pixels, overriding the 40 × 40 pixel Width and Height set on the control.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private System.Web.UI.WebControls.ImageButton BuildControl_ImageButton3() {
+        System.Web.UI.WebControls.ImageButton @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ImageButton();
+        this.ImageButton3 = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(this.Page);
+        @__ctrl.ID = "ImageButton3";
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Height = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.ImageUrl = "~/images/close.png";
+        @__ctrl.Attributes["Style"] = "height: 30px; width: 30px; position: absolute; margin-top: 76px; margin-left: 285px;";
+        // An image button click uses ImageClickEventHandler, which carries the click
+        // coordinates, not the plain EventHandler used by the other buttons.
+        @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imagebtnpopclose_Click);
+        return @__ctrl;
+    }
+    
+    /// <summary>
+    /// Static caption label reading "Header Name".
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private System.Web.UI.WebControls.Label BuildControl_lbl_hdrname() {
+        System.Web.UI.WebControls.Label @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Label();
+        this.lbl_hdrname = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(this.Page);
+        @__ctrl.ID = "lbl_hdrname";
+        @__ctrl.Text = "Header Name";
+        return @__ctrl;
     }
 
     private ImageButton BuildControl_ImageButton1()

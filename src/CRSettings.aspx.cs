@@ -20,6 +20,9 @@ public partial class CRSettings : System.Web.UI.Page
     /// always reflect the most recently loaded file.
     /// </summary>
     ReceiptSettings printsettings = new ReceiptSettings();
+    DAccess2 d2 = new DAccess2();
+    DataSet ds = new DataSet();
+    Common2Functions c2fn = new Common2Functions();
 
     /// <summary>
     /// The attribute only quiets a code-analysis rule about general catch blocks and has no effect

@@ -672,40 +672,5 @@ namespace ASP {
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    \r\n                    \r\n                "));
             return @__ctrl;
         }
-        
-        /// <summary>
-        /// Close image button, 30 pixels square on screen. The inline style sets the size to 30
-        /// pixels, overriding the 40 × 40 pixel Width and Height set on the control.
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.ImageButton @__BuildControlImageButton3() {
-            System.Web.UI.WebControls.ImageButton @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.ImageButton();
-            this.ImageButton3 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "ImageButton3";
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ImageUrl = "~/images/close.png";
-            @__ctrl.Attributes["Style"] = "height: 30px; width: 30px; position: absolute; margin-top: 76px; margin-left: 285px;";
-            // An image button click uses ImageClickEventHandler, which carries the click
-            // coordinates, not the plain EventHandler used by the other buttons.
-            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imagebtnpopclose_Click);
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Static caption label reading "Header Name".
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.Label @__BuildControllbl_hdrname() {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            this.lbl_hdrname = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "lbl_hdrname";
-            @__ctrl.Text = "Header Name";
-            return @__ctrl;
-        }
     }
 }

@@ -399,7 +399,7 @@ namespace ASP {
             button.BackColor = Color.FromArgb(129, 153, 253);
             button.Text = "Save";
             button.CssClass = "textbox btn2  textbox1";
-            button.Click += new EventHandler(btn_save_Click);
+            button.Click += new EventHandler(btnsave_OnClick);
             return button;
         }
         

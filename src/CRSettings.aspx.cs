@@ -545,7 +545,7 @@ public partial class CRSettings : System.Web.UI.Page
                 // The two statements are sent as one batch, so the result has one table for each
                 // statement.
                 string exitque = "Select * from Print_Master_Setting where college_code = '" + Convert.ToInt32(ddl_college.SelectedValue) + "'";
-                exitque += "select * from New_Print_Master_Setting where collegeCode = '" + Convert.ToInt32(ddl_college.SelectedValue) + "' and PageFrom='CRSettings.aspx'";
+                exitque += ";select * from New_Print_Master_Setting where collegeCode = '" + Convert.ToInt32(ddl_college.SelectedValue) + "' and PageFrom='CRSettings.aspx'";
                 // The shared data set is cleared before it is reused, so no rows are left over
                 // from an earlier query.
                 ds.Clear();
@@ -563,8 +563,9 @@ public partial class CRSettings : System.Web.UI.Page
                     print_settings_update();
                 }
 
-                // This writes the XML file from the printsettings field, which holds whatever was
-                // last read on this request.
+                // This writes the receipt file from the printsettings field, which takes the values
+                // on screen first.
+                ScreenToSettings("collegeprintsettings.xml");
                 printsettings._write();
                 // The argument order must match the saveprintsetting signature. The concession
                 // text and the student-copy flag come after the common-name flag.
@@ -591,6 +592,8 @@ public partial class CRSettings : System.Web.UI.Page
                     print_settings_update_CRsettings();                    
                 }
 
+                ScreenToSettings("challanprintsettings.xml");
+                printsettings._write();
                 c2fn.saveprintsetting1(Convert.ToInt32(ddl_college.SelectedValue), txt_valid.Text, cb_addr1.Checked, cb_addr2.Checked, cb_addr3.Checked, cb_llogo.Checked, cb_rlogo.Checked, cb_dist.Checked, cb_state.Checked, cb_univ.Checked, cb_time.Checked, cb_degree.Checked, cb_sem.Checked, cb_rollno.Checked, cb_regno.Checked, cb_studname.Checked, cb_fname.Checked, cb_mname.Checked, cb_degname.Checked, cb_adminno.Checked, cb_appno.Checked, cb_validity.Checked, cb_colgname.Checked, cb_year.Checked, cb_seattype.Checked, cb_boarding.Checked, cb_mobile.Checked, cb_mail.Checked, cb_website.Checked, cb_CommonClgname.Checked, txt_concession.Text, cb_student.Checked,common.GetModuleName(), showdatetime.Checked);
                 lbl_alert.Visible = true;
                 div_check.Visible = true;
@@ -663,7 +666,7 @@ public partial class CRSettings : System.Web.UI.Page
     {
         StringBuilder stbuild = new StringBuilder();
         StringBuilder stbuild1 = new StringBuilder();
-        string temp = "";
+        string temp = "Validitydate,CollegeName,Collegeaddress1,Collegeaddress2,Collegeaddress3,Collegeleftlogo,Collegerightlogo,District,State,University,Time,Dgree,Semester,Rollno,Regno,Studname,Fathername,Mothername,Degreename,Adminno,appno,year,seattype,Boarding,MobileNo,Mail,Website";
         string flg_modified = "'" + txt_valid.Text.Replace("'", "''") + "','" + (cb_colgname.Checked == false ? "0" : "1") + "','" + (cb_addr1.Checked == false ? "0" : "1") + "','" + (cb_addr2.Checked == false ? "0" : "1") + "','" + (cb_addr3.Checked == false ? "0" : "1") + "','" + (cb_llogo.Checked == false ? "0" : "1") + "','" + (cb_rlogo.Checked == false ? "0" : "1") + "','" + (cb_dist.Checked == false ? "0" : "1") + "','" + (cb_state.Checked == false ? "0" : "1") + "','" + (cb_univ.Checked == false ? "0" : "1") + "','" + (cb_time.Checked == false ? "0" : "1") + "','" + (cb_degree.Checked == false ? "0" : "1") + "','" + (cb_sem.Checked == false ? "0" : "1") + "','" + (cb_rollno.Checked == false ? "0" : "1") + "','" + (cb_regno.Checked == false ? "0" : "1") + "','" + (cb_studname.Checked == false ? "0" : "1") + "','" + (cb_fname.Checked == false ? "0" : "1") + "','" + (cb_mname.Checked == false ? "0" : "1") + "','" + (cb_degname.Checked == false ? "0" : "1") + "','" + (cb_adminno.Checked == false ? "0" : "1") + "','" + (cb_appno.Checked == false ? "0" : "1") + "','" + (cb_year.Checked == false ? "0" : "1") + "','" + (cb_seattype.Checked == false ? "0" : "1") + "','" + (cb_boarding.Checked == false ? "0" : "1") + "','" + (cb_mobile.Checked == false ? "0" : "1") + "','" + (cb_mail.Checked == false ? "0" : "1") + "','" + (cb_website.Checked == false ? "0" : "1") + "'";
 
         // Quote-escaped for the same reason as in the CRSettings update.
@@ -672,7 +675,7 @@ public partial class CRSettings : System.Web.UI.Page
         stbuild = stbuild.Append("insert into New_Print_Master_Setting(" + temp + ",collegeCode,pageFrom) values(" + flg_modified + ",'" + collegeCode + "','FeeCollect.aspx')");
         if (stbuild.ToString() != "")
             d2.update_method_wo_parameter(stbuild.ToString(), "Text");
-        stbuild1 = stbuild1.Append("update New_Print_Master_Setting set " + flg_modified + " where collegecode='" + collegeCode + "' and PageFrom='FeeCollect.aspx'");
+        stbuild1 = stbuild1.Append("update New_Print_Master_Setting set (" + temp + ") = (" + flg_modified + ") where collegecode='" + collegeCode + "' and PageFrom='FeeCollect.aspx'");
         if (stbuild1.ToString() != "")
             d2.update_method_wo_parameter(stbuild1.ToString(), "Text");
 

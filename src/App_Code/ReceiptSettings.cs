@@ -24,20 +24,20 @@ public class ReceiptSettings
 
     /// <summary>
     /// Loads every value from the file at the path, taken as the current page takes it, and
-    /// remembers the file for _write. A value the file lacks keeps its default.
+    /// remembers the file for _write. A value the file lacks, or a file that is missing, gives
+    /// the default value.
     /// </summary>
     public void read_print_Settings(string path)
     {
         file = HttpContext.Current.Server.MapPath(path);
-        if (!File.Exists(file))
-            return;
         XmlDocument doc = new XmlDocument();
-        doc.Load(file);
+        if (File.Exists(file))
+            doc.Load(file);
+        ReceiptSettings defaults = new ReceiptSettings();
         foreach (FieldInfo field in GetType().GetFields())
         {
-            XmlNode node = doc.DocumentElement.SelectSingleNode(field.Name);
-            if (node != null)
-                field.SetValue(this, Convert.ChangeType(node.InnerText, field.FieldType));
+            XmlNode node = doc.DocumentElement == null ? null : doc.DocumentElement.SelectSingleNode(field.Name);
+            field.SetValue(this, node == null ? field.GetValue(defaults) : Convert.ChangeType(node.InnerText, field.FieldType));
         }
     }
 

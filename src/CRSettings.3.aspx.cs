@@ -60,9 +60,11 @@ public partial class CRSettings
         printsettings.showDateTime = showdatetime.Checked;
     }
 
-    protected void ReceiptFormat_OnselectChange(object sender, EventArgs e) { }
-    protected void printformat_OnselectChange(object sender, EventArgs e) { }
-    protected void btn_exit_Click(object sender, EventArgs e) { }
+    /// <summary>Leaves the edits unsaved by loading the page afresh.</summary>
+    protected void btn_exit_Click(object sender, EventArgs e)
+    {
+        Response.Redirect(Request.Url.AbsolutePath);
+    }
     protected void btn_modifyClickDeg(object sender, EventArgs e) { }
     protected void btn_modifyClickGH(object sender, EventArgs e) { }
     protected void btndescpopadd_Click(object sender, EventArgs e) { }

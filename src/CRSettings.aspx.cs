@@ -691,7 +691,6 @@ public partial class CRSettings : System.Web.UI.Page
         ReceiptSettings stu_report = new ReceiptSettings();
         Hashtable print_hash = new Hashtable();
 
-        // The table is empty when the first print_history_insert call below is made.
         print_hash.Clear();
 
         int update_university = 0;
@@ -733,7 +732,6 @@ public partial class CRSettings : System.Web.UI.Page
         // Both arguments are treated as empty when null and are quote-escaped before being placed
         // in the query.
         string query = "Select * from print_master_setting where college_code = '" + (collegecode ?? "").Replace("'", "''") + "' and Form_Name='" + (pagevalue ?? "").Replace("'", "''") + "' ";
-        d2.insert_method("print_history_insert", print_hash, "sp");
 
         DataSet ds_query = d2.select_method_wo_parameter(query, "text");
         // Only the first matching row is used. Every column read below must hold an integer value,

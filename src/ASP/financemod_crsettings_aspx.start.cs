@@ -263,5 +263,16 @@ namespace ASP {
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td></tr>\r\n</table>\r\n"));
             return @__ctrl;
         }
+        
+        /// <summary>The page-size row shows once a receipt format is chosen.</summary>
+        protected void ReceiptFormat_OnselectChange(object sender, EventArgs e) {
+            this.print.Visible = true;
+            this.printformat.Visible = true;
+        }
+        
+        /// <summary>The height box shows while the 10*6 page size is chosen.</summary>
+        protected void printformat_OnselectChange(object sender, EventArgs e) {
+            this.txtheight.Visible = this.printformat.SelectedValue == "10*6";
+        }
     }
 }

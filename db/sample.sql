@@ -17,3 +17,16 @@ insert into degree values
 
 insert into Print_Master_Setting (college_code, Form_Name, University, District, CollegeName, Category)
     values (13, 'FeeCollect.aspx', 1, 1, 1, 1);
+
+insert into fee_header (college_code, header_name) values
+    (15, 'Tuition Fee'), (15, 'Exam Fee'), (15, 'Library Fee'), (15, 'Hostel Fee'),
+    (13, 'Tuition Fee'), (13, 'Exam Fee');
+
+insert into college_bank (college_code, bank_name, acc_no) values
+    (15, 'State Bank', '300100200'), (15, 'Canara Bank', '1100223344'), (13, 'Indian Bank', '6021001');
+
+insert into challan_title (college_code, title_name) values (15, 'I Year'), (15, 'II Year'), (13, 'I Semester');
+
+insert into challan_group_header (college_code, group_header, header_pk, stream, display_stream, bank_pk) values
+    (15, 'Academic Fees', 1, '', 'B.Ed.', 1), (15, 'Academic Fees', 2, '', 'B.Ed.', 1), (15, 'Other Fees', 3, '', 'B.Ed.', 2),
+    (13, 'College Fees', 5, 'Day', 'Day', 3);

@@ -104,3 +104,19 @@ create function print_history_insert(column_header varchar = null, grip1_value v
         batch_year, boarding_stud, seattype, receipt_year, category_name, t_date)
     values (column_header, grip1_value, collegecode, header, footer, concession, user_code, pagename,
         batch_year, boarding_stud, seattype, receipt_year, category_name, t_date) $$;
+
+-- The college's fee headers and bank accounts, which this page reads and does not make.
+create table fee_header (header_pk serial primary key, college_code int not null, header_name varchar(100) not null);
+
+create table college_bank (bank_pk serial primary key, college_code int not null, bank_name varchar(100) not null, acc_no varchar(30) not null);
+
+-- Group headers: each fee header, for a stream, under a group header with its display stream and bank account.
+create table challan_group_header (group_pk serial primary key, college_code int not null, group_header varchar(100) not null,
+    header_pk int not null, stream varchar(50) not null default '', display_stream varchar(100), bank_pk int);
+
+-- The challan titles of a college.
+create table challan_title (title_code serial primary key, college_code int not null, title_name varchar(100) not null);
+
+-- The group headers stored for a title and a department (degree).
+create table challan_degree_header (college_code int not null, title_code int not null, degree_code int not null,
+    group_header varchar(100) not null, primary key (title_code, degree_code, group_header));

@@ -9,12 +9,8 @@ public class SettingsTests : SiteTest
     public void ListsTheDatabasesColleges()
     {
         Sql("insert into collinfo values (16, 'Dharma College'); insert into course values (7, 16, 'B.A.', 'Day', '1'); insert into degree values (401, 16, 7, 1)");
-        try
-        {
-            var names = new Browser().Items("ddl_college").Select(i => i.Item1 + " " + i.Item2).OrderBy(n => n);
-            Assert.Equal(new[] { "13 Anna Arts College", "14 Bharathi Science College", "15 Cauvery College of Education", "16 Dharma College" }, names);
-        }
-        finally { Sql("delete from degree where college_code = 16; delete from course where college_code = 16; delete from collinfo where college_code = 16"); }
+        var names = new Browser().Items("ddl_college").Select(i => i.Item1 + " " + i.Item2).OrderBy(n => n);
+        Assert.Equal(new[] { "13 Anna Arts College", "14 Bharathi Science College", "15 Cauvery College of Education", "16 Dharma College" }, names);
     }
 
     [Fact]

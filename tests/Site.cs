@@ -16,6 +16,8 @@ using Xunit;
 /// </summary>
 public class Browser
 {
+    /// <summary>The inside of a tag: anything but its end, where quoted values may hold '>'.</summary>
+    const string A = "(?:[^>\"]|\"[^\"]*\")*";
     public const string Url = "http://127.0.0.1:8080/FinanceMod/CRSettings.aspx";
     readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
     readonly Dictionary<string, string> changes = new Dictionary<string, string>();
@@ -30,7 +32,7 @@ public class Browser
         return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
     }
 
-    static IEnumerable<string> Inputs(string html) { return Regex.Matches(html, "<input\\b[^>]*>").Cast<Match>().Select(m => m.Value); }
+    static IEnumerable<string> Inputs(string html) { return Regex.Matches(html, "<input\\b" + A + ">").Cast<Match>().Select(m => m.Value); }
 
     /// <summary>The form's fields as a browser posts them, without any button.</summary>
     Dictionary<string, string> Fields()
@@ -43,9 +45,9 @@ public class Browser
             if ((type == "checkbox" || type == "radio") && Attr(tag, "checked") == null) continue;
             fields[name] = Attr(tag, "value") ?? (type == "checkbox" ? "on" : "");
         }
-        foreach (Match select in Regex.Matches(Html, "<select\\b([^>]*)>(.*?)</select>", RegexOptions.Singleline))
+        foreach (Match select in Regex.Matches(Html, "<select\\b(" + A + ")>(.*?)</select>", RegexOptions.Singleline))
         {
-            var options = Regex.Matches(select.Groups[2].Value, "<option\\b([^>]*)>").Cast<Match>().ToList();
+            var options = Regex.Matches(select.Groups[2].Value, "<option\\b(" + A + ")>").Cast<Match>().ToList();
             Match chosen = options.FirstOrDefault(o => o.Value.Contains("selected=")) ?? (select.Groups[1].Value.Contains("size=") ? null : options.FirstOrDefault());
             if (chosen != null) fields[Attr(select.Groups[1].Value, "name")] = Attr(chosen.Value, "value");
         }
@@ -56,7 +58,7 @@ public class Browser
 
     string NameOf(string id)
     {
-        Match m = Regex.Match(Html, "<(input|select|textarea)\\b[^>]*\\sid=\"" + id + "\"[^>]*>");
+        Match m = Regex.Match(Html, "<(input|select|textarea)\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
         Assert.True(m.Success, "no control " + id);
         return Attr(m.Value, "name");
     }
@@ -102,7 +104,7 @@ public class Browser
 
     public Browser Click(string id)
     {
-        Match m = Regex.Match(Html, "<input\\b[^>]*\\sid=\"" + id + "\"[^>]*>");
+        Match m = Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
         Assert.True(m.Success, "no button " + id);
         var fields = Fields();
         string name = Attr(m.Value, "name");
@@ -112,34 +114,40 @@ public class Browser
         return this;
     }
 
+    /// <summary>The ids of the page's inputs that begin and end as given, such as a grid's buttons.</summary>
+    public List<string> Ids(string start, string end)
+    {
+        return Regex.Matches(Html, "\\sid=\"(" + start + "[^\"]*" + end + "(?:_\\d+)?)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+    }
+
     public bool Shows(string id) { return Regex.IsMatch(Html, "\\sid=\"" + id + "\""); }
 
     public bool Checked(string id)
     {
-        Match m = Regex.Match(Html, "<input\\b[^>]*\\sid=\"" + id + "\"[^>]*>");
+        Match m = Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
         Assert.True(m.Success, "no check box " + id);
         return Attr(m.Value, "checked") != null;
     }
 
     public string Value(string id)
     {
-        Match m = Regex.Match(Html, "<input\\b[^>]*\\sid=\"" + id + "\"[^>]*>");
+        Match m = Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
         Assert.True(m.Success, "no text box " + id);
         return Attr(m.Value, "value") ?? "";
     }
 
     public string Text(string id)
     {
-        Match m = Regex.Match(Html, "<span\\b[^>]*\\sid=\"" + id + "\"[^>]*>(.*?)</span>", RegexOptions.Singleline);
+        Match m = Regex.Match(Html, "<span\\b" + A + "\\sid=\"" + id + "\"" + A + ">(.*?)</span>", RegexOptions.Singleline);
         return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
     }
 
     /// <summary>The items of a list as (value, text, selected).</summary>
     public List<Tuple<string, string, bool>> Items(string id)
     {
-        Match m = Regex.Match(Html, "<select\\b[^>]*\\sid=\"" + id + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
+        Match m = Regex.Match(Html, "<select\\b" + A + "\\sid=\"" + id + "\"" + A + ">(.*?)</select>", RegexOptions.Singleline);
         Assert.True(m.Success, "no list " + id);
-        return Regex.Matches(m.Groups[1].Value, "<option\\b([^>]*)>(.*?)</option>", RegexOptions.Singleline).Cast<Match>()
+        return Regex.Matches(m.Groups[1].Value, "<option\\b(" + A + ")>(.*?)</option>", RegexOptions.Singleline).Cast<Match>()
             .Select(o => Tuple.Create(Attr(o.Groups[1].Value, "value"), WebUtility.HtmlDecode(o.Groups[2].Value), o.Groups[1].Value.Contains("selected="))).ToList();
     }
 
@@ -163,13 +171,14 @@ public class SiteTest
     {
         foreach (string file in Directory.GetFiles(Print)) File.Delete(file);
         foreach (string file in Directory.GetFiles(Path.Combine(Top, "db", "Print"))) File.Copy(file, Path.Combine(Print, Path.GetFileName(file)));
-        Sql("delete from New_Print_Master_Setting; delete from print_history");
+        Sql("drop schema public cascade; create schema public");
+        foreach (string file in new[] { "schema.sql", "sample.sql" }) Sql(null, Path.Combine(Top, "db", file));
     }
 
     /// <summary>Runs SQL on the page's database and gives back the rows, one line each, fields split by '|'.</summary>
-    public static string[] Sql(string sql)
+    public static string[] Sql(string sql, string file = null)
     {
-        var start = new ProcessStartInfo("psql", "-h 127.0.0.1 -U financemod -d financemod -At -v ON_ERROR_STOP=1 -c \"" + sql.Replace("\"", "\\\"") + "\"")
+        var start = new ProcessStartInfo("psql", "-h 127.0.0.1 -U financemod -d financemod -q -At -v ON_ERROR_STOP=1 " + (file != null ? "-f " + file : "-c \"" + sql.Replace("\"", "\\\"") + "\""))
         { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
         start.EnvironmentVariables["PGPASSWORD"] = "financemod";
         using (Process process = Process.Start(start))

@@ -38,6 +38,21 @@ namespace InsproDataAccess
             return ds;
         }
 
+        /// <summary>Runs the query with each entry of the table as a named parameter.</summary>
+        public DataSet select_method(string sql, Hashtable parameters, string type)
+        {
+            DataSet ds = new DataSet();
+            using (NpgsqlConnection con = Connect())
+            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
+            {
+                cmd.CommandType = TypeOf(type);
+                foreach (DictionaryEntry entry in parameters)
+                    cmd.Parameters.AddWithValue(entry.Key.ToString().ToLower(), entry.Value ?? DBNull.Value);
+                new NpgsqlDataAdapter(cmd).Fill(ds);
+            }
+            return ds;
+        }
+
         public int update_method_wo_parameter(string sql, string type)
         {
             using (NpgsqlConnection con = Connect())

@@ -120,3 +120,9 @@ create table challan_title (title_code serial primary key, college_code int not 
 -- The group headers stored for a title and a department (degree).
 create table challan_degree_header (college_code int not null, title_code int not null, degree_code int not null,
     group_header varchar(100) not null, primary key (title_code, degree_code, group_header));
+
+-- The challan print settings of a college.
+create table challan_print_setting (college_code int primary key, term_display boolean not null, counter varchar(50) not null,
+    particulars varchar(200) not null, degree_acronym boolean not null, use_ifsc boolean not null, smart_no varchar(20) not null,
+    denomination varchar(100) not null, from_year varchar(4) not null, to_year varchar(4) not null, ledgerwise boolean not null,
+    office_footer varchar(200) not null);

@@ -563,4 +563,58 @@ public partial class CRSettings : System.Web.UI.Page
         textBox.CssClass = "textbox textbox1 txtheight4";
         return textBox;
     }
+
+    private Button BuildControl_btn_saveChlPrint()
+    {
+        Button button = new Button();
+        btn_saveChlPrint = button;
+        button.ID = "btn_saveChlPrint";
+        button.Text = "Save";
+        button.CssClass = "textbox btn2 textbox1";
+        button.Click += btn_saveChlPrint_Click;
+        return button;
+    }
+
+    /// <summary>
+    /// Adds one row of the challan print settings table: the caption cell, then the control's cell.
+    /// </summary>
+    private void AddChlPrintRow(Control container, Control caption, Control control)
+    {
+        container.Controls.Add(new LiteralControl("<tr><td>"));
+        container.Controls.Add(caption);
+        container.Controls.Add(new LiteralControl("</td><td>"));
+        container.Controls.Add(control);
+        container.Controls.Add(new LiteralControl("</td></tr>"));
+    }
+
+    /// <summary>
+    /// The challan print settings popup. Like the header settings overlay, it starts hidden and
+    /// covers the page with a translucent backdrop; the close image sits in its box.
+    /// </summary>
+    protected HtmlGenericControl BuildControl_pop_chlprint()
+    {
+        HtmlGenericControl popup = new HtmlGenericControl("div");
+        pop_chlprint = popup;
+        popup.ID = "pop_chlprint";
+        popup.Visible = false;
+        popup.Attributes["style"] = "height: 60em; z-index: 1000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0; left: 0;";
+        popup.Controls.Add(new LiteralControl("<div style=\"background-color: White; width: 460px; margin: 60px auto 0px auto; border: 5px solid #0CA6CA; border-top: 30px solid #0CA6CA; border-radius: 10px; padding: 10px;\">"));
+        popup.Controls.Add(BuildControl_ImageButton1());
+        popup.Controls.Add(new LiteralControl("<center><span class=\"fontstyleheader\">Challan Print Settings</span></center><table style=\"line-height: 37px;\">"));
+        AddChlPrintRow(popup, new LiteralControl("Term Display"), BuildControl_cblTermDisp());
+        AddChlPrintRow(popup, new LiteralControl("Challan Counter"), BuildControl_txt_ChlCounter());
+        AddChlPrintRow(popup, new LiteralControl("Challan Particulars"), BuildControl_txt_ChlParticulars());
+        AddChlPrintRow(popup, new LiteralControl("Degree Acronym"), BuildControl_chkChlanDegAcr());
+        AddChlPrintRow(popup, new LiteralControl("Use IFSC"), BuildControl_chkUseIfsc());
+        AddChlPrintRow(popup, new LiteralControl("Smart No Display"), BuildControl_rblSmartNodisplay());
+        AddChlPrintRow(popup, new LiteralControl("Denomination"), BuildControl_cblDenom());
+        AddChlPrintRow(popup, BuildControl_lblacefromyear(), BuildControl_ddlacefromyear());
+        AddChlPrintRow(popup, BuildControl_lblacetoyear(), BuildControl_ddlacetoyear());
+        AddChlPrintRow(popup, new LiteralControl("Show Ledgerwise"), BuildControl_cbShowledgerwise());
+        AddChlPrintRow(popup, new LiteralControl("Challan Office Footer"), BuildControl_txtChallanOfficeFooter());
+        popup.Controls.Add(new LiteralControl("</table><center>"));
+        popup.Controls.Add(BuildControl_btn_saveChlPrint());
+        popup.Controls.Add(new LiteralControl("</center></div>"));
+        return popup;
+    }
 }

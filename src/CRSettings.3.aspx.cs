@@ -65,12 +65,4 @@ public partial class CRSettings
     {
         Response.Redirect(Request.Url.AbsolutePath);
     }
-    protected void imagebtnpopclose_Click(object sender, EventArgs e) { }
-    protected void cb_hdrname_OnCheckedChanged(object sender, EventArgs e) { }
-    protected void cbl_hdrname_OnSelectedIndexChanged(object sender, EventArgs e) { }
-    protected void cb_strm1_OnCheckedChanged(object sender, EventArgs e) { }
-    protected void cbl_strm1_OnSelectedIndexChanged(object sender, EventArgs e) { }
-    protected void btn_save1_Click(object sender, EventArgs e) { }
-    protected void ImageButtonChal_Click(object sender, EventArgs e) { }
-    protected void ddlacefromyear_Indexchange(object sender, EventArgs e) { }
 }

@@ -147,4 +147,8 @@ public partial class CRSettings
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl Div1;
     protected global::System.Web.UI.WebControls.CheckBox cb_strm;
     protected global::System.Web.UI.WebControls.CheckBoxList cbl_strm;
+    protected global::System.Web.UI.WebControls.LinkButton lnkHdrSettings;
+    protected global::System.Web.UI.WebControls.LinkButton lnkChlPrintSettings;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl pop_chlprint;
+    protected global::System.Web.UI.WebControls.Button btn_saveChlPrint;
 }

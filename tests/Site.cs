@@ -75,7 +75,7 @@ public class Browser
     public Browser Tick(string id, bool on = true)
     {
         string name = NameOf(id);
-        if (on) { changes[name] = "on"; unticked.Remove(name); } else { changes.Remove(name); unticked.Add(name); }
+        if (on) { changes[name] = Attr(Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">").Value, "value") ?? "on"; unticked.Remove(name); } else { changes.Remove(name); unticked.Add(name); }
         return this;
     }
 
@@ -105,8 +105,15 @@ public class Browser
     public Browser Click(string id)
     {
         Match m = Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
-        Assert.True(m.Success, "no button " + id);
         var fields = Fields();
+        Match link = Regex.Match(Html, "<a\\b[^>]*\\sid=\"" + id + "\"[^>]*__doPostBack\\(&#39;([^&]*)&#39;");
+        if (link.Success)
+        {
+            fields["__EVENTTARGET"] = link.Groups[1].Value;
+            Post(fields);
+            return this;
+        }
+        Assert.True(m.Success, "no button " + id);
         string name = Attr(m.Value, "name");
         if (Attr(m.Value, "type") == "image") { fields[name + ".x"] = "1"; fields[name + ".y"] = "1"; }
         else fields[name] = Attr(m.Value, "value");

@@ -14,6 +14,38 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.Div1 = @__ctrl;
             @__ctrl.ID = "Div1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+            System.Web.UI.WebControls.LinkButton @__ctrl1 = this.@__BuildControllnkHdrSettings();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            &nbsp;|&nbsp;\r\n                            "));
+            System.Web.UI.WebControls.LinkButton @__ctrl2 = this.@__BuildControllnkChlPrintSettings();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton @__BuildControllnkHdrSettings() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.lnkHdrSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lnkHdrSettings";
+            @__ctrl.Text = "Header Settings";
+            @__ctrl.Click += new System.EventHandler(this.lnkHdrSettings_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton @__BuildControllnkChlPrintSettings() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.lnkChlPrintSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lnkChlPrintSettings";
+            @__ctrl.Text = "Challan Print Settings";
+            @__ctrl.Click += new System.EventHandler(this.lnkChlPrintSettings_Click);
             return @__ctrl;
         }
         

@@ -67,10 +67,13 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.lbl_alert = this.CreateLabel("lbl_alert", ""));
             this.lbl_alert.CssClass = "alertlabel";
             this.lbl_alert.Visible = false;
+            this.lbl_alert.EnableViewState = false;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                </center>\r\n                "));
             @__parser.AddParsedSubObject(this.@__BuildControldiv_challan());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            </div>\r\n        </center>\r\n        "));
             @__parser.AddParsedSubObject(this.BuildControl_pop_hdrsettings());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.BuildControl_pop_chlprint());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
             return @__ctrl;
         }

@@ -10,7 +10,7 @@ mkdir -p "$run"
 pg_ctlcluster 15 main start 2>/dev/null || true
 until su postgres -c "pg_isready -q -h 127.0.0.1"; do sleep 1; done
 su postgres -c "psql -q -v ON_ERROR_STOP=1" <<SQL
-drop database if exists financemod;
+drop database if exists financemod with (force);
 drop role if exists financemod;
 create role financemod login password 'financemod';
 create database financemod owner financemod;

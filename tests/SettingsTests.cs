@@ -82,4 +82,16 @@ public class SettingsTests : SiteTest
         reload.Choose("rdo_receipt");
         Assert.False(reload.Checked("cb_mail"));
     }
+
+    [Fact]
+    public void DatabaseErrorOnSaveIsLoggedAndNotReportedSaved()
+    {
+        string log = Path.Combine(Top, "site", "ErrorLog", "sMessage.txt");
+        File.Delete(log);
+        Sql("alter table New_Print_Master_Setting rename to moved_settings");
+        var page = new Browser().Choose("ddl_college", "13").Tick("cb_addr2").Click("btn_save");
+        Assert.False(page.Shows("lbl_alert"));
+        Assert.Contains("new_print_master_setting", File.ReadAllText(log));
+        Assert.DoesNotContain("<Address2>True", SettingsFile("13collegeprintsettings.xml"));
+    }
 }

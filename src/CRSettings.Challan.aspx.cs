@@ -140,9 +140,15 @@ public partial class CRSettings
         return list.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Value).ToArray();
     }
 
+    /// <summary>The college's streams: the distinct non-blank course types.</summary>
+    DataTable streams()
+    {
+        return Select("select distinct type from course where college_code = @college and type <> '' order by type", Args());
+    }
+
     void bindstream()
     {
-        bindticked(cb_strm, cbl_strm, txt_strm, "Stream", Select("select distinct type from course where college_code = @college and type <> '' order by type", Args()), "type", "type");
+        bindticked(cb_strm, cbl_strm, txt_strm, "Stream", streams(), "type", "type");
         binddegree2();
     }
 

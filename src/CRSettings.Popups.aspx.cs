@@ -10,7 +10,7 @@ public partial class CRSettings
     protected void lnkHdrSettings_Click(object sender, EventArgs e)
     {
         bindticked(cb_hdrname, cbl_hdrname, txt_hdrname, "Header", Select("select header_pk, header_name from fee_header where college_code = @college order by header_name", Args()), "header_name", "header_pk");
-        bindticked(cb_strm1, cbl_strm1, txt_strm1, "Stream", Select("select distinct type from course where college_code = @college and type <> '' order by type", Args()), "type", "type");
+        bindticked(cb_strm1, cbl_strm1, txt_strm1, "Stream", streams(), "type", "type");
         lbl_strm.Text = "Stream";
         lbl_disp.Text = "Display Stream";
         ddl_collegebank.DataSource = Select("select bank_pk, bank_name || ' - ' || acc_no as bank from college_bank where college_code = @college order by bank_name", Args());

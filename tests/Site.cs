@@ -63,6 +63,8 @@ public class Browser
         return Attr(m.Value, "name");
     }
 
+    Match Input(string id) { return Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">"); }
+
     void Post(Dictionary<string, string> fields)
     {
         changes.Clear(); unticked.Clear();
@@ -75,7 +77,7 @@ public class Browser
     public Browser Tick(string id, bool on = true)
     {
         string name = NameOf(id);
-        if (on) { changes[name] = Attr(Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">").Value, "value") ?? "on"; unticked.Remove(name); } else { changes.Remove(name); unticked.Add(name); }
+        if (on) { changes[name] = Attr(Input(id).Value, "value") ?? "on"; unticked.Remove(name); } else { changes.Remove(name); unticked.Add(name); }
         return this;
     }
 
@@ -104,7 +106,7 @@ public class Browser
 
     public Browser Click(string id)
     {
-        Match m = Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
+        Match m = Input(id);
         var fields = Fields();
         Match link = Regex.Match(Html, "<a\\b[^>]*\\sid=\"" + id + "\"[^>]*__doPostBack\\(&#39;([^&]*)&#39;");
         if (link.Success)
@@ -131,14 +133,14 @@ public class Browser
 
     public bool Checked(string id)
     {
-        Match m = Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
+        Match m = Input(id);
         Assert.True(m.Success, "no check box " + id);
         return Attr(m.Value, "checked") != null;
     }
 
     public string Value(string id)
     {
-        Match m = Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
+        Match m = Input(id);
         Assert.True(m.Success, "no text box " + id);
         return Attr(m.Value, "value") ?? "";
     }

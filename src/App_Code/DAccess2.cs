@@ -25,17 +25,20 @@ namespace InsproDataAccess
             return type.ToLower() == "sp" ? CommandType.StoredProcedure : CommandType.Text;
         }
 
+        /// <summary>A command of that type with each entry of the table as a named parameter.</summary>
+        static NpgsqlCommand Command(NpgsqlConnection con, string sql, Hashtable parameters, string type)
+        {
+            NpgsqlCommand cmd = new NpgsqlCommand(sql, con);
+            cmd.CommandType = TypeOf(type);
+            foreach (DictionaryEntry entry in parameters)
+                cmd.Parameters.AddWithValue(entry.Key.ToString().ToLower(), entry.Value ?? DBNull.Value);
+            return cmd;
+        }
+
         /// <summary>Runs the query; each statement fills one table of the result.</summary>
         public DataSet select_method_wo_parameter(string sql, string type)
         {
-            DataSet ds = new DataSet();
-            using (NpgsqlConnection con = Connect())
-            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
-            {
-                cmd.CommandType = TypeOf(type);
-                new NpgsqlDataAdapter(cmd).Fill(ds);
-            }
-            return ds;
+            return select_method(sql, new Hashtable(), type);
         }
 
         /// <summary>Runs the query with each entry of the table as a named parameter.</summary>
@@ -43,37 +46,22 @@ namespace InsproDataAccess
         {
             DataSet ds = new DataSet();
             using (NpgsqlConnection con = Connect())
-            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
-            {
-                cmd.CommandType = TypeOf(type);
-                foreach (DictionaryEntry entry in parameters)
-                    cmd.Parameters.AddWithValue(entry.Key.ToString().ToLower(), entry.Value ?? DBNull.Value);
+            using (NpgsqlCommand cmd = Command(con, sql, parameters, type))
                 new NpgsqlDataAdapter(cmd).Fill(ds);
-            }
             return ds;
         }
 
         public int update_method_wo_parameter(string sql, string type)
         {
-            using (NpgsqlConnection con = Connect())
-            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
-            {
-                cmd.CommandType = TypeOf(type);
-                return cmd.ExecuteNonQuery();
-            }
+            return insert_method(sql, new Hashtable(), type);
         }
 
-        /// <summary>Calls the procedure with each entry of the table as a named parameter.</summary>
+        /// <summary>Runs the statement or procedure with each entry of the table as a named parameter.</summary>
         public int insert_method(string procedure, Hashtable parameters, string type)
         {
             using (NpgsqlConnection con = Connect())
-            using (NpgsqlCommand cmd = new NpgsqlCommand(procedure, con))
-            {
-                cmd.CommandType = TypeOf(type);
-                foreach (DictionaryEntry entry in parameters)
-                    cmd.Parameters.AddWithValue(entry.Key.ToString().ToLower(), entry.Value ?? DBNull.Value);
+            using (NpgsqlCommand cmd = Command(con, procedure, parameters, type))
                 return cmd.ExecuteNonQuery();
-            }
         }
 
         /// <summary>Appends the text to the log file, making its folder.</summary>

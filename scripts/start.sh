@@ -25,10 +25,11 @@ mkdir -p "$top/site/FinanceMod/Print"
 cp "$top"/db/Print/*.xml "$top/site/FinanceMod/Print/"
 
 [ -f "$run/nginx.pid" ] && kill "$(cat "$run/nginx.pid")" 2>/dev/null || true
-pkill -f "fastcgi-mono-server4.exe" 2>/dev/null || true
+[ -f "$run/mono.pid" ] && kill "$(cat "$run/mono.pid")" 2>/dev/null || true
 sleep 1
 export MONO_IOMAP=all
 nohup fastcgi-mono-server4 /applications=/:"$top/site/" /socket=tcp:127.0.0.1:9000 > "$run/mono.log" 2>&1 &
+echo $! > "$run/mono.pid"
 sed -e "s|SITE_DIR|$top/site|" -e "s|RUN_DIR|$run|g" "$top/scripts/nginx.conf" > "$run/nginx.conf"
 nginx -c "$run/nginx.conf"
 for i in $(seq 60); do

@@ -7,8 +7,11 @@ top=$(cd "$(dirname "$0")/.." && pwd)
 run=/tmp/crsettings
 mkdir -p "$run"
 
-pg_ctlcluster 15 main start 2>/dev/null || true
-until su postgres -c "pg_isready -q -h 127.0.0.1"; do sleep 1; done
+if ! su postgres -c "pg_isready -q -h 127.0.0.1"; then
+    # a postgres that was killed leaves its socket lock, and its pid may still be taken
+    rm -f /var/run/postgresql/.s.PGSQL.5432.lock
+    pg_ctlcluster 15 main start
+fi
 su postgres -c "psql -q -v ON_ERROR_STOP=1" <<SQL
 drop database if exists financemod with (force);
 drop role if exists financemod;

@@ -533,8 +533,8 @@ public partial class CRSettings : System.Web.UI.Page
     }
     /// <summary>
     /// A receipt save writes the CRSettings.aspx row, the FeeCollect.aspx row, the XML file and the
-    /// saveprintsetting call. A challan save writes only the CRSettings.aspx row and the
-    /// saveprintsetting1 call.
+    /// saveprintsetting call. A challan save writes the CRSettings.aspx row, its XML file and
+    /// the saveprintsetting1 call.
     /// </summary>
     protected void btnsave_OnClick(object sender, EventArgs e)
     {
@@ -607,10 +607,10 @@ public partial class CRSettings : System.Web.UI.Page
 
         catch (Exception ex)
         {
-            // A failed save is only logged. The success label is not shown, because the exception
-            // skips past it.
+            // A failed save is logged and reported in place of the success message.
             d2.storeErrorLog(ex.ToString() + "   " + DateTime.Now.ToString(), "file", Server.MapPath("~/ErrorLog/sMessage.txt"));
-          
+            lbl_alert.Visible = true;
+            lbl_alert.Text = "Not Saved";
         }
     }
     #region DataBase Update

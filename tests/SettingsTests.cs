@@ -90,7 +90,7 @@ public class SettingsTests : SiteTest
         File.Delete(log);
         Sql("alter table New_Print_Master_Setting rename to moved_settings");
         var page = new Browser().Choose("ddl_college", "13").Tick("cb_addr2").Click("btn_save");
-        Assert.False(page.Shows("lbl_alert"));
+        Assert.Equal("Not Saved", page.Text("lbl_alert"));
         Assert.Contains("new_print_master_setting", File.ReadAllText(log));
         Assert.DoesNotContain("<Address2>True", SettingsFile("13collegeprintsettings.xml"));
     }

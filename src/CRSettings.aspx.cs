@@ -609,8 +609,7 @@ public partial class CRSettings : System.Web.UI.Page
         {
             // A failed save is logged and reported in place of the success message.
             d2.storeErrorLog(ex.ToString() + "   " + DateTime.Now.ToString(), "file", Server.MapPath("~/ErrorLog/sMessage.txt"));
-            lbl_alert.Visible = true;
-            lbl_alert.Text = "Not Saved";
+            Alert("Not Saved");
         }
     }
     #region DataBase Update

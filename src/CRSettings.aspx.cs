@@ -44,7 +44,7 @@ public partial class CRSettings : System.Web.UI.Page
                 Session["cursem"] = "0";
                 // The college list must be bound before SelectedValue is read below, because the
                 // file names are built from the selected college code.
-                binddegree();
+                bindcollege();
                 // The check box panel stays hidden unless a saved layout file exists for this
                 // college.
                 div_check.Visible = false;
@@ -184,9 +184,9 @@ public partial class CRSettings : System.Web.UI.Page
         }
     }
     /// <summary>
-    /// Fills the college list. Despite its name, this method binds colleges, not degrees.
+    /// Fills the college list.
     /// </summary>
-    protected void binddegree()
+    protected void bindcollege()
     {
         // The list is cleared first so that calling this again cannot duplicate the entries.
         ddl_college.Items.Clear();
@@ -544,12 +544,12 @@ public partial class CRSettings : System.Web.UI.Page
             {
                 // The two statements are sent as one batch, so the result has one table for each
                 // statement.
-                string exitque = "Select * from Print_Master_Setting where college_code = '" + Convert.ToInt32(ddl_college.SelectedValue) + "'";
-                exitque += ";select * from New_Print_Master_Setting where collegeCode = '" + Convert.ToInt32(ddl_college.SelectedValue) + "' and PageFrom='CRSettings.aspx'";
+                string existquery = "Select * from Print_Master_Setting where college_code = '" + Convert.ToInt32(ddl_college.SelectedValue) + "'";
+                existquery += ";select * from New_Print_Master_Setting where collegeCode = '" + Convert.ToInt32(ddl_college.SelectedValue) + "' and PageFrom='CRSettings.aspx'";
                 // The shared data set is cleared before it is reused, so no rows are left over
                 // from an earlier query.
                 ds.Clear();
-                ds = d2.select_method_wo_parameter(exitque, "text");
+                ds = d2.select_method_wo_parameter(existquery, "text");
                 // Both branches make the same calls, so the save runs whether or not a row already
                 // exists.
                 if (ds.Tables[0].Rows.Count == 0)
@@ -580,9 +580,9 @@ public partial class CRSettings : System.Web.UI.Page
 
             {
                 // Only the CRSettings.aspx row is looked up for challans.
-                string exitque = "Select * from New_Print_Master_Setting where collegeCode = '" + Convert.ToInt32(ddl_college.SelectedValue) + "' and PageFrom='CRSettings.aspx'";
+                string existquery = "Select * from New_Print_Master_Setting where collegeCode = '" + Convert.ToInt32(ddl_college.SelectedValue) + "' and PageFrom='CRSettings.aspx'";
                 ds.Clear();
-                ds = d2.select_method_wo_parameter(exitque, "text");
+                ds = d2.select_method_wo_parameter(existquery, "text");
                 if (ds.Tables[0].Rows.Count == 0)
                 {
                     print_settings_update_CRsettings();                    
@@ -624,20 +624,20 @@ public partial class CRSettings : System.Web.UI.Page
         // These column names pair one-to-one, by position, with the values in flg_modified, so any
         // change to one list must be made in the same place in the other. There are 46 entries:
         // the validity text followed by 45 flags.
-        string[] flag_values = new string[] { "Validitydate", "CollegeName", "Collegeaddress1", "Collegeaddress2", "Collegeaddress3", "Collegeleftlogo", "Collegerightlogo", "District", "State", "University", "Time", "Dgree", "Semester", "Rollno", "Regno", "Studname", "Fathername", "Mothername", "Degreename", "Adminno", "appno", "year", "seattype", "Boarding", "MobileNo", "Mail", "Website", "CommonseatType", "AllotedFee", "Fine", "Balance", "SemYear", "Preivous", "Excess", "Total", "FineInRow", "TotColumn", "Concession", "Student_Copy", "FeeAmount", "DedAmount", "TotAmount", "PaidAmount", "ShowBalOnly", "SemSelect", "dateTime" };
+        string[] flag_columns = new string[] { "Validitydate", "CollegeName", "Collegeaddress1", "Collegeaddress2", "Collegeaddress3", "Collegeleftlogo", "Collegerightlogo", "District", "State", "University", "Time", "Dgree", "Semester", "Rollno", "Regno", "Studname", "Fathername", "Mothername", "Degreename", "Adminno", "appno", "year", "seattype", "Boarding", "MobileNo", "Mail", "Website", "CommonseatType", "AllotedFee", "Fine", "Balance", "SemYear", "Preivous", "Excess", "Total", "FineInRow", "TotColumn", "Concession", "Student_Copy", "FeeAmount", "DedAmount", "TotAmount", "PaidAmount", "ShowBalOnly", "SemSelect", "dateTime" };
 
-        string temp = "";
+        string columns = "";
         // Each check box becomes the quoted text '1' or '0'. Only the validity text is user input,
         // so its single quotes are doubled to keep the SQL literal intact; for example, 12'05
         // becomes '12''05'.
         string flg_modified = "'" + txt_valid.Text.Replace("'", "''") + "','" + (cb_colgname.Checked == false ? "0" : "1") + "','" + (cb_addr1.Checked == false ? "0" : "1") + "','" + (cb_addr2.Checked == false ? "0" : "1") + "','" + (cb_addr3.Checked == false ? "0" : "1") + "','" + (cb_llogo.Checked == false ? "0" : "1") + "','" + (cb_rlogo.Checked == false ? "0" : "1") + "','" + (cb_dist.Checked == false ? "0" : "1") + "','" + (cb_state.Checked == false ? "0" : "1") + "','" + (cb_univ.Checked == false ? "0" : "1") + "','" + (cb_time.Checked == false ? "0" : "1") + "','" + (cb_degree.Checked == false ? "0" : "1") + "','" + (cb_sem.Checked == false ? "0" : "1") + "','" + (cb_rollno.Checked == false ? "0" : "1") + "','" + (cb_regno.Checked == false ? "0" : "1") + "','" + (cb_studname.Checked == false ? "0" : "1") + "','" + (cb_fname.Checked == false ? "0" : "1") + "','" + (cb_mname.Checked == false ? "0" : "1") + "','" + (cb_degname.Checked == false ? "0" : "1") + "','" + (cb_adminno.Checked == false ? "0" : "1") + "','" + (cb_appno.Checked == false ? "0" : "1") + "','" + (cb_year.Checked == false ? "0" : "1") + "','" + (cb_seattype.Checked == false ? "0" : "1") + "','" + (cb_boarding.Checked == false ? "0" : "1") + "','" + (cb_mobile.Checked == false ? "0" : "1") + "','" + (cb_mail.Checked == false ? "0" : "1") + "','" + (cb_website.Checked == false ? "0" : "1") + "','" + (cb_CommonClgname.Checked == false ? "0" : "1") + "','" + (cb_alloted.Checked == false ? "0" : "1") + "','" + (cb_fine.Checked == false ? "0" : "1") + "','" + (cb_balance.Checked == false ? "0" : "1") + "','" + (cb_semester.Checked == false ? "0" : "1") + "','" + (cb_previous.Checked == false ? "0" : "1") + "','" + (cb_excess.Checked == false ? "0" : "1") + "','" + (cb_total.Checked == false ? "0" : "1") + "','" + (cb_fineinrow.Checked == false ? "0" : "1") + "','" + (cb_totalcolumn.Checked == false ? "0" : "1") + "','" + (cb_concession.Checked == false ? "0" : "1") + "','" + (cb_student.Checked == false ? "0" : "1") + "','" + (cbFeeAmount.Checked == false ? "0" : "1") + "','" + (cbDedAmount.Checked == false ? "0" : "1") + "','" + (cbTotAmount.Checked == false ? "0" : "1") + "','" + (cbPaidAmount.Checked == false ? "0" : "1") + "','" + (cbShowBalOnly.Checked == false ? "0" : "1") + "','" + (cbCurSem.Checked == false ? "0" : "1") + "','" + (showdatetime.Checked == false ? "0" : "1") + "'";
         
         // Joins the column names with commas, giving "Validitydate,CollegeName,...,dateTime".
-        for (int i = 0; i < flag_values.Length; i++)
+        for (int i = 0; i < flag_columns.Length; i++)
         {
             if (i != 0)
-                temp += ",";
-            temp += "" + flag_values[i] + "";
+                columns += ",";
+            columns += flag_columns[i];
         }
 
         // The college code is quote-escaped because it is placed straight into the SQL text.
@@ -651,7 +651,7 @@ public partial class CRSettings : System.Web.UI.Page
 
             // The insert appends collegeCode and pageFrom after the flags, so their values go last
             // as well.
-            stbuild = stbuild.Append("insert into New_Print_Master_Setting(" + temp + ",collegeCode,pageFrom) values(" + flg_modified + ",'" + collegeCode + "','CRSettings.aspx')");
+            stbuild = stbuild.Append("insert into New_Print_Master_Setting(" + columns + ",collegeCode,pageFrom) values(" + flg_modified + ",'" + collegeCode + "','CRSettings.aspx')");
             if (stbuild.ToString() != "")
                 d2.update_method_wo_parameter(stbuild.ToString(), "Text");
 
@@ -665,16 +665,16 @@ public partial class CRSettings : System.Web.UI.Page
     {
         StringBuilder stbuild = new StringBuilder();
         StringBuilder stbuild1 = new StringBuilder();
-        string temp = "Validitydate,CollegeName,Collegeaddress1,Collegeaddress2,Collegeaddress3,Collegeleftlogo,Collegerightlogo,District,State,University,Time,Dgree,Semester,Rollno,Regno,Studname,Fathername,Mothername,Degreename,Adminno,appno,year,seattype,Boarding,MobileNo,Mail,Website";
+        string columns = "Validitydate,CollegeName,Collegeaddress1,Collegeaddress2,Collegeaddress3,Collegeleftlogo,Collegerightlogo,District,State,University,Time,Dgree,Semester,Rollno,Regno,Studname,Fathername,Mothername,Degreename,Adminno,appno,year,seattype,Boarding,MobileNo,Mail,Website";
         string flg_modified = "'" + txt_valid.Text.Replace("'", "''") + "','" + (cb_colgname.Checked == false ? "0" : "1") + "','" + (cb_addr1.Checked == false ? "0" : "1") + "','" + (cb_addr2.Checked == false ? "0" : "1") + "','" + (cb_addr3.Checked == false ? "0" : "1") + "','" + (cb_llogo.Checked == false ? "0" : "1") + "','" + (cb_rlogo.Checked == false ? "0" : "1") + "','" + (cb_dist.Checked == false ? "0" : "1") + "','" + (cb_state.Checked == false ? "0" : "1") + "','" + (cb_univ.Checked == false ? "0" : "1") + "','" + (cb_time.Checked == false ? "0" : "1") + "','" + (cb_degree.Checked == false ? "0" : "1") + "','" + (cb_sem.Checked == false ? "0" : "1") + "','" + (cb_rollno.Checked == false ? "0" : "1") + "','" + (cb_regno.Checked == false ? "0" : "1") + "','" + (cb_studname.Checked == false ? "0" : "1") + "','" + (cb_fname.Checked == false ? "0" : "1") + "','" + (cb_mname.Checked == false ? "0" : "1") + "','" + (cb_degname.Checked == false ? "0" : "1") + "','" + (cb_adminno.Checked == false ? "0" : "1") + "','" + (cb_appno.Checked == false ? "0" : "1") + "','" + (cb_year.Checked == false ? "0" : "1") + "','" + (cb_seattype.Checked == false ? "0" : "1") + "','" + (cb_boarding.Checked == false ? "0" : "1") + "','" + (cb_mobile.Checked == false ? "0" : "1") + "','" + (cb_mail.Checked == false ? "0" : "1") + "','" + (cb_website.Checked == false ? "0" : "1") + "'";
 
         // Quote-escaped for the same reason as in the CRSettings update.
         string collegeCode = ddl_college.SelectedValue.Replace("'", "''");
 
-        stbuild = stbuild.Append("insert into New_Print_Master_Setting(" + temp + ",collegeCode,pageFrom) values(" + flg_modified + ",'" + collegeCode + "','FeeCollect.aspx')");
+        stbuild = stbuild.Append("insert into New_Print_Master_Setting(" + columns + ",collegeCode,pageFrom) values(" + flg_modified + ",'" + collegeCode + "','FeeCollect.aspx')");
         if (stbuild.ToString() != "")
             d2.update_method_wo_parameter(stbuild.ToString(), "Text");
-        stbuild1 = stbuild1.Append("update New_Print_Master_Setting set (" + temp + ") = (" + flg_modified + ") where collegecode='" + collegeCode + "' and PageFrom='FeeCollect.aspx'");
+        stbuild1 = stbuild1.Append("update New_Print_Master_Setting set (" + columns + ") = (" + flg_modified + ") where collegecode='" + collegeCode + "' and PageFrom='FeeCollect.aspx'");
         if (stbuild1.ToString() != "")
             d2.update_method_wo_parameter(stbuild1.ToString(), "Text");
 
@@ -687,10 +687,8 @@ public partial class CRSettings : System.Web.UI.Page
     /// </summary>
     public void print_settings_update_history(string pagename, string collegecode)
     {
-        ReceiptSettings stu_report = new ReceiptSettings();
+        ReceiptSettings settings = new ReceiptSettings();
         Hashtable print_hash = new Hashtable();
-
-        print_hash.Clear();
 
         int update_university = 0;
         int update_dist = 0;
@@ -726,20 +724,15 @@ public partial class CRSettings : System.Web.UI.Page
         int footer = 0;
 
 
-        string pagevalue = pagename;
-
         // Both arguments are treated as empty when null and are quote-escaped before being placed
         // in the query.
-        string query = "Select * from print_master_setting where college_code = '" + (collegecode ?? "").Replace("'", "''") + "' and Form_Name='" + (pagevalue ?? "").Replace("'", "''") + "' ";
+        string query = "Select * from print_master_setting where college_code = '" + (collegecode ?? "").Replace("'", "''") + "' and Form_Name='" + (pagename ?? "").Replace("'", "''") + "' ";
 
         DataSet ds_query = d2.select_method_wo_parameter(query, "text");
         // Only the first matching row is used. Every column read below must hold an integer value,
         // or Convert.ToInt32 throws.
         if (ds_query.Tables[0].Rows.Count > 0)
         {
-            // This is a new, unread settings object, so the header and footer values taken from it
-            // are its defaults rather than anything loaded from a file.
-            stu_report = new ReceiptSettings();
             update_university = Convert.ToInt32(ds_query.Tables[0].Rows[0]["University"].ToString());
             update_dist = Convert.ToInt32(ds_query.Tables[0].Rows[0]["District"].ToString());
             update_state = Convert.ToInt32(ds_query.Tables[0].Rows[0]["State"].ToString());
@@ -768,22 +761,23 @@ public partial class CRSettings : System.Web.UI.Page
             update_website = Convert.ToInt32(ds_query.Tables[0].Rows[0]["Website"].ToString());
 
             //grid2
-            header = stu_report.readheader;
-            footer = stu_report.readfooter;
+            // The settings object is new and unread, so the header and footer values taken from it
+            // are its defaults rather than anything loaded from a file.
+            header = settings.readheader;
+            footer = settings.readfooter;
             // The concession flag comes from the Category column.
             concession = Convert.ToInt32(ds_query.Tables[0].Rows[0]["Category"].ToString());
 
             //inserting into common history table
-            print_hash.Clear();
             print_hash.Add("column_header", column_header);
             print_hash.Add("grip1_value", column_header);
             print_hash.Add("collegecode", collegecode);
-            print_hash.Add("header", Convert.ToInt32(header));
-            print_hash.Add("footer", Convert.ToInt32(footer));
-            print_hash.Add("concession", Convert.ToInt32(concession));
+            print_hash.Add("header", header);
+            print_hash.Add("footer", footer);
+            print_hash.Add("concession", concession);
             // The user code is passed as whatever object the session holds, which may be null.
             print_hash.Add("user_code", Session["usercode"]);
-            print_hash.Add("Pagename", pagevalue);
+            print_hash.Add("Pagename", pagename);
             // These fields do not apply to this page, so they are sent as empty strings.
             print_hash.Add("batch_year", "");
             print_hash.Add("boarding_stud", "");

@@ -14,7 +14,6 @@ using System.Web.Services;
 using System.Data.Sql;
 using System.Net.Mail;
 using System.Web.Configuration;
-using InsproDataAccess;
 
 public partial class CRSettings : System.Web.UI.Page
 {

@@ -33,7 +33,7 @@ namespace ASP {
             // the controls that control47 creates.
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control47), null);
             @__ctrl.HeaderText = "S.No";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
             // Item styling for this column is set through a helper, not inline. Only this column
             // gets separate item styling, and its header is right-aligned where the other headers
@@ -59,11 +59,10 @@ namespace ASP {
         /// <summary>
         /// Runs once for each row when the grid is data-bound. Convert.ToString turns a null or
         /// DBNull "Degree" value into an empty string, so an empty cell means no value rather than
-        /// an error. The Container local is never read.
+        /// an error.
         /// </summary>
         public void @__DataBinding__control52(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("Degree"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -92,7 +91,6 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control53(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("DegCode"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -121,7 +119,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control51), null);
             @__ctrl.HeaderText = "Degree";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -145,7 +143,6 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control56(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("Department"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -170,7 +167,6 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control57(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("DeptCode"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -198,7 +194,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control55), null);
             @__ctrl.HeaderText = "Department";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -222,7 +218,6 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control60(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("GroupHeader"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -247,7 +242,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control59), null);
             @__ctrl.HeaderText = "Group Header";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -271,7 +266,6 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control63(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("TextVal"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -297,7 +291,6 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control64(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.WebControls.GridViewRow Container = ((System.Web.UI.WebControls.GridViewRow)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("TextValCode"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -325,7 +318,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control62), null);
             @__ctrl.HeaderText = "Semester/ Year";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -373,7 +366,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control66), null);
             @__ctrl.HeaderText = "Remove";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }

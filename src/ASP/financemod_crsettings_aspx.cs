@@ -297,7 +297,7 @@ namespace ASP {
             this.btnSaveChallan = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnSaveChallan";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(129)))), ((int)(((byte)(153)))), ((int)(((byte)(253)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(129, 153, 253);
             @__ctrl.Text = "Save";
             @__ctrl.CssClass = "textbox btn2  textbox1";
             // Save is a plain, full-page Button click that calls btn_saveChallan_Click.
@@ -487,7 +487,7 @@ namespace ASP {
             // Eval, and nothing is pushed back on update.
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control32), null);
             @__ctrl.HeaderText = "S.No";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             // The S.No header text is right-aligned, while its cells are centred by the item style
             // applied next. The two alignments are set separately.
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
@@ -509,8 +509,6 @@ namespace ASP {
         public void __DataBinding__control37(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container;
-            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // The bound data must expose a column or property named exactly GroupHeader. If it is
             // renamed in the query or table, this Eval throws while the grid is binding.
             // Convert.ToString with the current culture turns the value into display text.
@@ -533,7 +531,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control36), null);
             @__ctrl.HeaderText = "Group Header";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -552,8 +550,6 @@ namespace ASP {
         public void __DataBinding__control40(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container;
-            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // Binds the Header field by name. The data source feeding gridGHreport must keep this
             // name in step with the GroupHeader and HeaderPk fields.
             @__ctrl.Text = System.Convert.ToString(this.Eval("Header"), System.Globalization.CultureInfo.CurrentCulture);
@@ -576,8 +572,6 @@ namespace ASP {
         public void __DataBinding__control41(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container;
-            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // Puts the header's key in a label that is never rendered, because Visible is false.
             // Server code can still get the key for a row, but it never appears in the page
             // output.
@@ -604,7 +598,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control39), null);
             @__ctrl.HeaderText = "Header";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -642,7 +636,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control43), null);
             @__ctrl.HeaderText = "Remove";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }

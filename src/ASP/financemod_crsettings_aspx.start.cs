@@ -14,7 +14,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public financemod_crsettings_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/FinanceMod/CRSettings.aspx";
+            this.AppRelativeVirtualPath = "~/FinanceMod/CRSettings.aspx";
             if ((global::ASP.financemod_crsettings_aspx.@__initialized == false)) {
                 global::ASP.financemod_crsettings_aspx.@__stringResource = this.ReadStringResource();
                 global::ASP.financemod_crsettings_aspx.@__initialized = true;

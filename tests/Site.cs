@@ -17,7 +17,7 @@ using Xunit;
 public class Browser
 {
     /// <summary>The inside of a tag: anything but its end, where quoted values may hold '>'.</summary>
-    const string A = "(?:[^>\"]|\"[^\"]*\")*";
+    const string TagBody = "(?:[^>\"]|\"[^\"]*\")*";
     public const string Url = "http://127.0.0.1:8080/FinanceMod/CRSettings.aspx";
     readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
     readonly Dictionary<string, string> changes = new Dictionary<string, string>();
@@ -32,7 +32,7 @@ public class Browser
         return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
     }
 
-    static IEnumerable<string> Inputs(string html) { return Regex.Matches(html, "<input\\b" + A + ">").Cast<Match>().Select(m => m.Value); }
+    static IEnumerable<string> Inputs(string html) { return Regex.Matches(html, "<input\\b" + TagBody + ">").Cast<Match>().Select(m => m.Value); }
 
     /// <summary>The form's fields as a browser posts them, without any button.</summary>
     Dictionary<string, string> Fields()
@@ -45,9 +45,9 @@ public class Browser
             if ((type == "checkbox" || type == "radio") && Attr(tag, "checked") == null) continue;
             fields[name] = Attr(tag, "value") ?? (type == "checkbox" ? "on" : "");
         }
-        foreach (Match select in Regex.Matches(Html, "<select\\b(" + A + ")>(.*?)</select>", RegexOptions.Singleline))
+        foreach (Match select in Regex.Matches(Html, "<select\\b(" + TagBody + ")>(.*?)</select>", RegexOptions.Singleline))
         {
-            var options = Regex.Matches(select.Groups[2].Value, "<option\\b(" + A + ")>").Cast<Match>().ToList();
+            var options = Regex.Matches(select.Groups[2].Value, "<option\\b(" + TagBody + ")>").Cast<Match>().ToList();
             Match chosen = options.FirstOrDefault(o => o.Value.Contains("selected=")) ?? (select.Groups[1].Value.Contains("size=") ? null : options.FirstOrDefault());
             if (chosen != null) fields[Attr(select.Groups[1].Value, "name")] = Attr(chosen.Value, "value");
         }
@@ -58,12 +58,12 @@ public class Browser
 
     string NameOf(string id)
     {
-        Match m = Regex.Match(Html, "<(input|select|textarea)\\b" + A + "\\sid=\"" + id + "\"" + A + ">");
+        Match m = Regex.Match(Html, "<(input|select|textarea)\\b" + TagBody + "\\sid=\"" + id + "\"" + TagBody + ">");
         Assert.True(m.Success, "no control " + id);
         return Attr(m.Value, "name");
     }
 
-    Match Input(string id) { return Regex.Match(Html, "<input\\b" + A + "\\sid=\"" + id + "\"" + A + ">"); }
+    Match Input(string id) { return Regex.Match(Html, "<input\\b" + TagBody + "\\sid=\"" + id + "\"" + TagBody + ">"); }
 
     void Post(Dictionary<string, string> fields)
     {
@@ -147,16 +147,16 @@ public class Browser
 
     public string Text(string id)
     {
-        Match m = Regex.Match(Html, "<span\\b" + A + "\\sid=\"" + id + "\"" + A + ">(.*?)</span>", RegexOptions.Singleline);
+        Match m = Regex.Match(Html, "<span\\b" + TagBody + "\\sid=\"" + id + "\"" + TagBody + ">(.*?)</span>", RegexOptions.Singleline);
         return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
     }
 
     /// <summary>The items of a list as (value, text, selected).</summary>
     public List<Tuple<string, string, bool>> Items(string id)
     {
-        Match m = Regex.Match(Html, "<select\\b" + A + "\\sid=\"" + id + "\"" + A + ">(.*?)</select>", RegexOptions.Singleline);
+        Match m = Regex.Match(Html, "<select\\b" + TagBody + "\\sid=\"" + id + "\"" + TagBody + ">(.*?)</select>", RegexOptions.Singleline);
         Assert.True(m.Success, "no list " + id);
-        return Regex.Matches(m.Groups[1].Value, "<option\\b(" + A + ")>(.*?)</option>", RegexOptions.Singleline).Cast<Match>()
+        return Regex.Matches(m.Groups[1].Value, "<option\\b(" + TagBody + ")>(.*?)</option>", RegexOptions.Singleline).Cast<Match>()
             .Select(o => Tuple.Create(Attr(o.Groups[1].Value, "value"), WebUtility.HtmlDecode(o.Groups[2].Value), o.Groups[1].Value.Contains("selected="))).ToList();
     }
 
